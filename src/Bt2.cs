@@ -1,0 +1,39 @@
+using UnityEngine;
+
+/// <summary>
+/// Second floor button, sinking 1 unit while pressed and rising back otherwise.
+/// </summary>
+public class Bt2 : MonoBehaviour {
+
+	public Vector3 posicao;
+	public Vector3 posicaoinicial;
+	public float velocidade;
+	
+	// Use this for initialization
+	void Start () {
+		// The pressed position is exactly 1 unit below the start.
+		posicao = transform.position + new Vector3(0,-1,0);
+		posicaoinicial = transform.position;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		velocidade = (2.0f) * Time.deltaTime;
+		
+		if(Colisor2.btsegungoodes == true)
+		{
+			Vector3 posicao1;
+			posicao1 = transform.position;
+			
+			// Stops once at or below the pressed height.
+			if(posicao1.y > posicao.y)
+			{
+				transform.Translate(0,-velocidade,0);
+			}
+		}		
+		else if (transform.position.y < posicaoinicial.y)
+		{
+			transform.Translate(0,velocidade,0);		
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+/// <summary>
+/// Sequence door that slides back along local z until its y is 3 units below the start.
+/// </summary>
+public class NPortaMulti : MonoBehaviour {
+	public static bool portaMaberta;
+	public float velocidade;
+	
+	public static Vector3 posicaoinicial;
+	// Use this for initialization
+	void Start () {
+		// Start position is static, so only one instance of this door is supported.
+		posicaoinicial = transform.position;	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		velocidade = (4f)*Time.deltaTime;
+		if(portaMaberta)
+		{
+			// The limit is checked on world y while motion is along local z, so orientation must
+			// match.
+			if(transform.position.y > posicaoinicial.y -3)
+			{
+				HUD_setaportaab.novoProcessoSeta = true;
+				HUD_setaportaab.posicaoPorta = transform.position;
+				transform.Translate(0,0,-velocidade);
+			}
+		}
+	}
+}
