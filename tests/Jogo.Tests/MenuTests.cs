@@ -1,20 +1,93 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class MenuTests
 {
 	[Fact]
-	public void StartButtonLoadsLevelSelect()
+	public void LanguageStripsSetAndSaveTheLanguageAndTwoOfThemGoOnToTheSplash()
 	{
-		Host.End();
-		Host.Register("MenuPrincipal", () => new GameObject("menu").AddComponent<Bt_Comecar>());
-		Host.Register("FasesA", () => { });
-		Host.Load("MenuPrincipal");
+		Jogo.Abrir("LinguagemInicial");
+		Jogo.Clicar(500, 440);
+		Assert.Equal((int)IDIOMA.INGLES, PlayerPrefs.GetInt("Linguagem"));
+		Assert.Equal("Intro", Host.SceneName);
+
+		Jogo.Abrir("LinguagemInicial");
+		Jogo.Clicar(500, 510);
+		Jogo.Segundos(1);
+		Assert.Equal((int)IDIOMA.ESPANHOL, PlayerPrefs.GetInt("Linguagem"));
+		Assert.Equal("LinguagemInicial", Host.SceneName);
+	}
+
+	[Fact]
+	public void SplashGoesToTheMenuAfterFourSecondsAndTheMusicSurvives()
+	{
+		Jogo.Abrir("Intro");
+		Jogo.Segundos(3.9f);
+		Assert.Equal("Intro", Host.SceneName);
+		Jogo.Segundos(0.2f);
+		Assert.Equal("MenuPrincipal", Host.SceneName);
+		Assert.NotNull(Jogo.Achar<Musica>());
+		Assert.True(Jogo.Achar<Musica>().audio.isPlaying);
+	}
+
+	[Fact]
+	public void MainMenuButtonsOpenTheirScenesAndBackReturns()
+	{
+		Jogo.Abrir("MenuPrincipal");
+		foreach ((float x, string cena) in new[] { (150f, "FasesA"), (500f, "Configuracoes"), (650f, "Sobre") })
+		{
+			Jogo.Clicar(x, 150);
+			Assert.Equal(cena, Host.SceneName);
+			Jogo.Clicar(150, 100);
+			Assert.Equal("MenuPrincipal", Host.SceneName);
+		}
+		Jogo.Clicar(900, 150);
+		Assert.True(Host.QuitRequested);
+	}
+
+	[Fact]
+	public void SettingsToggleSoundMusicAndLanguageAndAreReadBackAtTheNextStart()
+	{
+		Jogo.Novo();
+		PlayerPrefs.SetInt("Linguagem", 1);
+		Host.Load("Configuracoes");
 		Host.Frame();
-		Host.Mouse(150, 600 - 150, true);
+		Jogo.Clicar(450, 350);
+		Jogo.Clicar(800, 350);
+		Jogo.Clicar(600, 150);
+		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
 		Host.Frame();
+
+		Jogo.Abrir("MenuPrincipal", manterDados: true);
+		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
+	}
+
+	[Fact]
+	public void LevelSelectShowsOnlyUnlockedLevelsAndLoadsTheirScenes()
+	{
+		Jogo.Novo();
+		PlayerPrefs.SetInt("FaseAtual", 3);
+		Host.Load("FasesA");
+		Host.Frame();
+		Host.Frame();
+		string[] niveis = Host.Buttons.Select(b => b.text).Where(t => t != "").ToArray();
+		Assert.Equal(new[] { "1", "2", "3" }, niveis);
+		Jogo.Clicar("2");
+		Assert.Equal(("Fase2", 2), (Host.SceneName, Configuracoes.faseAtual));
+
+		Jogo.Abrir("FasesA");
+		Jogo.Clicar("1");
+		Assert.Equal(("IntroAnimacao", 1), (Host.SceneName, Configuracoes.faseAtual));
+
+		Jogo.Abrir("FasesA");
+		Jogo.Clicar(800, 500);
+		Assert.Equal("FasesB", Host.SceneName);
+		Jogo.Clicar(800, 500);
+		Assert.Equal("FasesC", Host.SceneName);
+		Jogo.Clicar(200, 500);
+		Assert.Equal("FasesB", Host.SceneName);
+		Jogo.Clicar(200, 500);
 		Assert.Equal("FasesA", Host.SceneName);
 	}
 }
