@@ -36,20 +36,36 @@ static class Jogo
 		Cenas.Registrar();
 	}
 
-	public static void Abrir(string cena, bool manterDados = false)
+	/// <summary>A new run with no saved data but the values given, in the scene named.</summary>
+	public static void Abrir(string cena, params (string chave, int valor)[] dados)
 	{
-		Novo(manterDados);
+		Novo();
+		foreach ((string chave, int valor) in dados)
+			PlayerPrefs.SetInt(chave, valor);
 		Host.Load(cena);
 		Host.Frame();
 	}
 
-	/// <summary>A level started: the tips overlay tapped away and the hero dropped into the start zone.</summary>
-	public static GameObject Jogar(string cena = "Fase1")
+	/// <summary>The next run, with what the last one saved.</summary>
+	public static void Reabrir(string cena)
 	{
-		Abrir(cena);
+		Novo(manterDados: true);
+		Host.Load(cena);
+		Host.Frame();
+	}
+
+	/// <summary>Level 1 started: the tips overlay tapped away and the hero dropped into the start zone.</summary>
+	public static GameObject Jogar(params (string chave, int valor)[] dados)
+	{
+		Abrir("Fase1", dados);
+		Comecar();
+		return Objeto("Tatu");
+	}
+
+	public static void Comecar()
+	{
 		Clicar(100, 500);
 		Segundos(0.5f);
-		return Objeto("Tatu");
 	}
 
 	public static void Segundos(float s)

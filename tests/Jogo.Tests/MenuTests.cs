@@ -49,27 +49,21 @@ public class MenuTests
 	[Fact]
 	public void SettingsToggleSoundMusicAndLanguageAndAreReadBackAtTheNextStart()
 	{
-		Jogo.Novo();
-		PlayerPrefs.SetInt("Linguagem", 1);
-		Host.Load("Configuracoes");
-		Host.Frame();
+		Jogo.Abrir("Configuracoes", ("Linguagem", 1));
 		Jogo.Clicar(450, 350);
 		Jogo.Clicar(800, 350);
 		Jogo.Clicar(600, 150);
 		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
 		Host.Frame();
 
-		Jogo.Abrir("MenuPrincipal", manterDados: true);
+		Jogo.Reabrir("MenuPrincipal");
 		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
 	}
 
 	[Fact]
 	public void LevelSelectShowsOnlyUnlockedLevelsAndLoadsTheirScenes()
 	{
-		Jogo.Novo();
-		PlayerPrefs.SetInt("FaseAtual", 3);
-		Host.Load("FasesA");
-		Host.Frame();
+		Jogo.Abrir("FasesA", ("FaseAtual", 3));
 		Host.Frame();
 		string[] niveis = Host.Buttons.Select(b => b.text).Where(t => t != "").ToArray();
 		Assert.Equal(new[] { "1", "2", "3" }, niveis);
