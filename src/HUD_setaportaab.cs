@@ -52,6 +52,7 @@ public class HUD_setaportaab : MonoBehaviour {
     	if (S_idioma.linguagem == 1) {
             Esquerda = portEsquerda;
             Direita = portDireita;
+            Baixo = portBaixo;
             Cima = portCima;
             ECima = portECima;
             EBaixo = portEBaixo;
@@ -60,6 +61,7 @@ public class HUD_setaportaab : MonoBehaviour {
         } else if(S_idioma.linguagem == 2){
         	 Esquerda = ingEsquerda;
             Direita = ingDireita;
+            Baixo = ingBaixo;
             Cima = ingCima;
             ECima = ingECima;
             EBaixo = ingEBaixo;

@@ -96,10 +96,12 @@ public class JogadaTests
 		Assert.False(PortaTemp.esperandotempo);
 		Assert.Equal(10f, portaT.transform.position.y);
 
+		Porta<PortaDourada>("portaD", new Vector3(10, 22, 0), -90);
 		Cenas.Com<Prato>(Jogo.Peca("prato", new Vector3(30, 0, 0), gatilho: false));
 		Jogo.Peca("ouro", new Vector3(30, 2, 0), "Ouro", false).AddComponent<Rigidbody>();
 		Jogo.Segundos(1);
 		Assert.True(PortaDourada.portaaberta && PortaDouN.portaaberta && PortaHdourada.portaaberta);
+		Assert.Equal("HUD_setaportaab.ingBaixo", Jogo.Nome(seta.texture));
 	}
 
 	[Fact]
