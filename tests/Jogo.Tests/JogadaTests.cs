@@ -183,8 +183,9 @@ public class JogadaTests
 		Host.Frame();
 		Assert.Equal((false, 1f, 0), (EstadoJogo.jogoPausado, Time.timeScale, Contar("TelaPausa(Clone)")));
 
-		Jogo.Clicar(100, 100);
+		Host.Pause();
 		Host.Frame();
+		Assert.Equal((true, 1), (EstadoJogo.jogoPausado, Contar("TelaPausa(Clone)")));
 		Jogo.Clicar(750, 280);
 		Assert.Equal(("Fase1", 1), (Host.SceneName, Contar("CarregadorPular")));
 		Assert.False(EstadoJogo.jogoPausado);
