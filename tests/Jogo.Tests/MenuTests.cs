@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -83,5 +85,26 @@ public class MenuTests
 		Assert.Equal("FasesB", Host.SceneName);
 		Jogo.Clicar(200, 500);
 		Assert.Equal("FasesA", Host.SceneName);
+	}
+
+	static string Rodar(string comandos)
+	{
+		TextWriter console = Console.Out;
+		StringWriter saida = new StringWriter();
+		Console.SetIn(new StringReader(comandos));
+		Console.SetOut(saida);
+		Programa.Main();
+		Console.SetOut(console);
+		return saida.ToString();
+	}
+
+	[Fact]
+	public void TheStartPlaysFromTypedCommandsAndTheNextRunSkipsTheLanguageChoice()
+	{
+		Jogo.Novo();
+		Host.End();
+		string saida = Rodar("click 500 440\nrun 250\nclick 150 150\nclick 400 100\nclick 500 300\nclick 100 500\nrun 30\nquit\n");
+		Assert.EndsWith("scene: Fase1\n  button (29, 17, 146, 146)\n  printed: 0 (x30)\n", saida.Replace("\r", ""));
+		Assert.StartsWith("scene: Intro\n", Rodar("quit\n"));
 	}
 }
