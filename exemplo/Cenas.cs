@@ -54,32 +54,19 @@ public static class Cenas
 		return Com<T>(new GameObject(typeof(T).Name));
 	}
 
-	static GameObject ComTextura(string nome)
+	/// <summary>An object holding one engine part, such as its GUITexture or AudioSource.</summary>
+	static GameObject Parte<P>(string nome) where P : Component, new()
 	{
 		GameObject o = new GameObject(nome);
+		o.AddComponent<P>();
+		return o;
+	}
+
+	static void Hud<T>() where T : Component, new()
+	{
+		GameObject o = Parte<AudioSource>(typeof(T).Name);
 		o.AddComponent<GUITexture>();
-		return o;
-	}
-
-	static GameObject ComSom(string nome)
-	{
-		GameObject o = new GameObject(nome);
-		o.AddComponent<AudioSource>();
-		return o;
-	}
-
-	static GameObject ComSomTextura(string nome)
-	{
-		GameObject o = ComSom(nome);
-		o.AddComponent<GUITexture>();
-		return o;
-	}
-
-	static GameObject ComTexto(string nome)
-	{
-		GameObject o = new GameObject(nome);
-		o.AddComponent<Text>();
-		return o;
+		Com<T>(o);
 	}
 
 	/// <summary>The objects that load and save progress and settings; first, so their Start runs first.</summary>
@@ -117,7 +104,7 @@ public static class Cenas
 	static void LinguagemInicial()
 	{
 		Salvadores();
-		Com<LinguagemInicial>(ComTextura("LinguagemInicial"));
+		Com<LinguagemInicial>(Parte<GUITexture>("LinguagemInicial"));
 		Objeto<Bt_LimPort>();
 		Objeto<Bt_LimIngl>();
 		Objeto<Bt_LimEspan>();
@@ -126,7 +113,7 @@ public static class Cenas
 
 	static void Intro()
 	{
-		Com<Musica>(ComSom("Musica"));
+		Com<Musica>(Parte<AudioSource>("Musica"));
 		Objeto<TimerparaMenu>();
 	}
 
@@ -142,7 +129,7 @@ public static class Cenas
 
 	static void VoltarMenu()
 	{
-		Com<Bt_voltarMenu>(ComTextura("Bt_voltarMenu"));
+		Com<Bt_voltarMenu>(Parte<GUITexture>("Bt_voltarMenu"));
 	}
 
 	static void FasesA()
@@ -193,24 +180,24 @@ public static class Cenas
 	static void Configuracoes()
 	{
 		Salvadores();
-		Com<Bt_audio_Conf>(ComSom("Bt_audio_Conf"));
-		Com<Bt_musica>(ComSom("Bt_musica"));
-		Com<Bt_Lin_Configuracoes>(ComSom("Bt_Lin_Configuracoes"));
+		Com<Bt_audio_Conf>(Parte<AudioSource>("Bt_audio_Conf"));
+		Com<Bt_musica>(Parte<AudioSource>("Bt_musica"));
+		Com<Bt_Lin_Configuracoes>(Parte<AudioSource>("Bt_Lin_Configuracoes"));
 		VoltarMenu();
 	}
 
 	static void Sobre()
 	{
-		Com<Sobre>(ComTextura("Sobre"));
+		Com<Sobre>(Parte<GUITexture>("Sobre"));
 		VoltarMenu();
 	}
 
 	static void IntroAnimacao()
 	{
-		GameObject intro = ComSom("Intro");
+		GameObject intro = Parte<AudioSource>("Intro");
 		intro.AddComponent<Renderer>();
 		Com<Intro>(intro);
-		Com<texto>(ComTextura("texto"));
+		Com<texto>(Parte<GUITexture>("texto"));
 		Objeto<bt_pularAnima>();
 	}
 
@@ -288,17 +275,17 @@ public static class Cenas
 		camera.AddComponent<Camera>();
 		Com<Comportamento_Camera>(camera).Tatu = tatu;
 
-		Com<TextoAcais>(ComTexto("TextoAcais"));
-		Com<Tx_Continues>(ComTexto("Tx_Continues"));
-		Com<Hud_acai>(ComSomTextura("Hud_acai"));
-		Com<Hud_BarraEnergia>(ComSomTextura("Hud_BarraEnergia"));
-		Com<HUD_setaportaab>(ComSomTextura("HUD_setaportaab"));
+		Com<TextoAcais>(Parte<Text>("TextoAcais"));
+		Com<Tx_Continues>(Parte<Text>("Tx_Continues"));
+		Hud<Hud_acai>();
+		Hud<Hud_BarraEnergia>();
+		Hud<HUD_setaportaab>();
 		UnityEngine.Object.Instantiate(hud);
 	}
 
 	static void FinalAnimacao()
 	{
-		GameObject fim = ComSom("Fim");
+		GameObject fim = Parte<AudioSource>("Fim");
 		fim.AddComponent<Renderer>();
 		Com<Fim>(fim);
 		GameObject creditos = new GameObject("creditos");
