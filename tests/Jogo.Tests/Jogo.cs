@@ -19,6 +19,7 @@ static class Jogo
 	static Jogo()
 	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
+		AppDomain.CurrentDomain.ProcessExit += (s, e) => File.Delete(prefs);
 		foreach (Type t in typeof(Tatu).Assembly.GetTypes())
 			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
 				if (!f.IsLiteral && !f.IsInitOnly)
