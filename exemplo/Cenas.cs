@@ -113,7 +113,9 @@ public static class Cenas
 
 	static void Intro()
 	{
-		Com<Musica>(Parte<AudioSource>("Musica"));
+		GameObject musica = Parte<AudioSource>("Musica");
+		Com<Musica>(musica);
+		Com<musicaJogo>(musica);
 		Objeto<TimerparaMenu>();
 	}
 
@@ -251,9 +253,9 @@ public static class Cenas
 
 		GameObject tatu = new GameObject("Tatu") { tag = "Tatu" };
 		ultimoPonto.tatu = tatu;
+		Com<Colisoes>(tatu);
 		Com<Tatu>(tatu).objTatu = tatu;
 		teste lancamento = Com<teste>(tatu);
-		Com<Colisoes>(tatu);
 		Com<DetectorClique>(tatu);
 		tatu.AddComponent<Rigidbody>();
 		tatu.AddComponent<Collider>();
@@ -273,7 +275,9 @@ public static class Cenas
 		mira.ponteiro = cursor.transform;
 		GameObject camera = new GameObject("Camera") { tag = "MainCamera" };
 		camera.AddComponent<Camera>();
-		Com<Comportamento_Camera>(camera).Tatu = tatu;
+		ControleCamera controle = Com<ControleCamera>(camera);
+		controle.Cursor = cursor.transform;
+		controle.Tatu = tatu.transform;
 
 		Com<TextoAcais>(Parte<Text>("TextoAcais"));
 		Com<Tx_Continues>(Parte<Text>("Tx_Continues"));

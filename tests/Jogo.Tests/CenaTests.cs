@@ -63,7 +63,6 @@ public class CenaTests
 	{
 		Jogo.Abrir("Intro");
 		Musica musica = Jogo.Achar<Musica>();
-		Cenas.Com<musicaJogo>(musica.gameObject);
 		Assert.Equal("Musica.somMusica", musica.audio.clip.name);
 		Jogo.Segundos(4.1f);
 		Assert.Equal("MenuPrincipal", Host.SceneName);

@@ -220,17 +220,25 @@ public class JogadaTests
 	[Fact]
 	public void HudShowsTheEnergyBarTheFruitFlashTheCountersAndTheGameOverTextInTheLanguage()
 	{
-		GameObject tatu = Jogo.Jogar(("Linguagem", 2), ("Continuar", 4), ("Acai", 7));
-		Assert.Equal(("7", "4"), (Jogo.Achar<TextoAcais>().GetComponent<Text>().text, Jogo.Achar<Tx_Continues>().GetComponent<Text>().text));
+		GameObject tatu = Jogo.Jogar(("Linguagem", 2), ("Continuar", 9), ("Acai", 7));
+		Assert.Equal(("7", "9"), (Jogo.Achar<TextoAcais>().GetComponent<Text>().text, Jogo.Achar<Tx_Continues>().GetComponent<Text>().text));
 
 		GUITexture barra = Jogo.Achar<Hud_BarraEnergia>().guiTexture;
 		Assert.Equal(0f, barra.pixelInset.width);
-		Configuracoes.energia = 5;
+		Jogo.Peca("espinho", new Vector3(20, 0, 0), "Espinho");
+		Jogo.Levar(tatu, new Vector3(20, 0, 0));
+		Assert.Equal((1f, "Colisoes.somEspinho", 0), (Configuracoes.energia, Host.Played[^1].name, Contar("TelaAgua(Clone)")));
 		Host.Frame();
-		Assert.Equal((102f, 85f), (barra.pixelInset.width, barra.pixelInset.height));
-		Configuracoes.energia = 8;
-		Host.Frame();
-		Assert.Equal(100f, barra.pixelInset.height);
+		Assert.Equal(1, Contar("TelaAgua(Clone)"));
+		for (int energia = 2; energia <= 8; energia++)
+		{
+			Jogo.Clicar(800, 500);
+			Jogo.Levar(tatu, new Vector3(20, 0, 0));
+			Host.Frame();
+			if (energia == 5)
+				Assert.Equal((102f, 85f), (barra.pixelInset.width, barra.pixelInset.height));
+		}
+		Assert.Equal((8f, 100f), (Configuracoes.energia, barra.pixelInset.height));
 
 		Hud_acai acai = Jogo.Achar<Hud_acai>();
 		Hud_acai.animacaoAtiv = true;
@@ -253,21 +261,17 @@ public class JogadaTests
 	{
 		GameObject tatu = Jogo.Jogar();
 		Jogo.Levar(tatu, new Vector3(5, 5, 0));
-		Host.Frame();
+		Jogo.Segundos(1);
 		GameObject camera = Jogo.Objeto("Camera");
 		Assert.Equal(new Vector3(5, 5, -4), camera.transform.position);
 
-		Object.Destroy(camera.GetComponent<Comportamento_Camera>());
-		ControleCamera controle = Cenas.Com<ControleCamera>(camera);
-		controle.Cursor = Jogo.Objeto("Cursor3D").transform;
-		controle.Tatu = tatu.transform;
 		Jogo.Mouse(512, 300, true);
-		Jogo.Mouse(900, 300, true);
+		Jogo.Mouse(212, 300, true);
 		Jogo.Segundos(1);
-		Assert.InRange(camera.transform.position.x, 9.8f, 10.2f);
+		Assert.InRange(camera.transform.position.x, -0.2f, 0.2f);
 		Assert.InRange(camera.transform.position.y, 6.8f, 7.2f);
-		Jogo.Mouse(262, 400, true);
-		Jogo.Mouse(262, 400, false);
+		Jogo.Mouse(762, 400, true);
+		Jogo.Mouse(762, 400, false);
 		Jogo.Segundos(1);
 		Vector3 tatuNaTela = new Vector3(tatu.transform.position.x, tatu.transform.position.y, -4);
 		Assert.True(Vector3.Distance(tatuNaTela, camera.transform.position) < 0.2f);
