@@ -43,6 +43,7 @@ public static class Programa
 					Host.Frames(p.Length > 1 ? int.Parse(p[1]) : 1);
 					break;
 				case "quit":
+					Host.Frame();
 					Host.QuitRequested = true;
 					continue;
 				default:

@@ -99,12 +99,13 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void TheStartPlaysFromTypedCommandsAndTheNextRunSkipsTheLanguageChoice()
+	public void TheStartPlaysFromTypedCommandsAndTheNextRunSkipsTheLanguageChoiceAndSavesItsLastClick()
 	{
 		Jogo.Novo();
 		Host.End();
 		string saida = Rodar("click 500 440\nrun 250\nclick 150 150\nclick 400 100\nclick 500 300\nclick 100 500\nrun 30\nquit\n");
 		Assert.EndsWith("scene: Fase1\n  button (29, 17, 146, 146)\n  printed: 0 (x30)\n", saida.Replace("\r", ""));
-		Assert.StartsWith("scene: Intro\n", Rodar("quit\n"));
+		Assert.StartsWith("scene: Intro\n", Rodar("run 250\nclick 500 150\nclick 450 350\nquit\n"));
+		Assert.Equal(1, PlayerPrefs.GetInt("Audio"));
 	}
 }
