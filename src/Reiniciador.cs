@@ -20,6 +20,7 @@ public class Reiniciador : MonoBehaviour {
 			CarregadorPular.destruir = false;
 			Configuracoes.qDeAcai = 0;
 			Configuracoes.energia = 0;
+			R_Ultimo_Ponto.ultimaPosicao = new Vector3 (0, 0, 0);
 			Configuracoes.tempoB = 2;
 			// Only 21 remains, since it is written after 2.
 			Configuracoes.tempoB = 21;

@@ -135,9 +135,9 @@ public class JogadaTests
 	}
 
 	[Fact]
-	public void WithContinuesATapRespawnsAtTheCheckpointAndSpendsOne()
+	public void WithContinuesATapRespawnsAtTheCheckpointAndSpendsOneAndTheCheckpointEndsWithItsLevel()
 	{
-		GameObject tatu = Jogo.Jogar(("Continuar", 2));
+		GameObject tatu = Jogo.Jogar(("Continuar", 2), ("FaseAtual", 2));
 		Cenas.Com<CheckPointCONF>(Jogo.Peca("checkpoint", new Vector3(10, 0, 0)));
 		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
 		Jogo.Levar(tatu, new Vector3(10, 0, 0));
@@ -146,6 +146,21 @@ public class JogadaTests
 		Jogo.Clicar(800, 500);
 		Assert.Equal(new Vector3(10, 0, 0), tatu.transform.position);
 		Assert.Equal((1, false, 0, 1), (S_Continuar.continuar, EstadoJogo.fimdejogoAgua, Contar("TelaAgua(Clone)"), Contar("hud(Clone)")));
+
+		Jogo.Clicar(100, 100);
+		Host.Frame();
+		Jogo.Clicar(240, 280);
+		Host.Frame();
+		Jogo.Clicar(150, 150);
+		Host.Frame();
+		Jogo.Clicar("2");
+		Jogo.Comecar();
+		tatu = Jogo.Objeto("Tatu");
+		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
+		Jogo.Levar(tatu, new Vector3(20, 0, 0));
+		Jogo.Segundos(0.1f);
+		Jogo.Clicar(800, 500);
+		Assert.Equal(("Fase2", 0, Vector3.zero), (Host.SceneName, S_Continuar.continuar, tatu.transform.position));
 	}
 
 	[Fact]
