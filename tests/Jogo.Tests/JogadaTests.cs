@@ -10,6 +10,14 @@ public class JogadaTests
 		return Host.Objects.Count(o => o.name == nome);
 	}
 
+	/// <summary>Water placed where the hero is taken, and time for the game-over screen to open.</summary>
+	static void Afogar(GameObject tatu)
+	{
+		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
+		Jogo.Levar(tatu, new Vector3(20, 0, 0));
+		Jogo.Segundos(0.1f);
+	}
+
 	static GameObject Porta<T>(string nome, Vector3 posicao, float anguloX) where T : Component, new()
 	{
 		GameObject porta = new GameObject(nome);
@@ -156,9 +164,7 @@ public class JogadaTests
 		Jogo.Clicar("2");
 		Jogo.Comecar();
 		tatu = Jogo.Objeto("Tatu");
-		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
-		Jogo.Levar(tatu, new Vector3(20, 0, 0));
-		Jogo.Segundos(0.1f);
+		Afogar(tatu);
 		Jogo.Clicar(800, 500);
 		Assert.Equal(("Fase2", 0, Vector3.zero), (Host.SceneName, S_Continuar.continuar, tatu.transform.position));
 	}
@@ -167,9 +173,7 @@ public class JogadaTests
 	public void WithoutContinuesTheAdOfferStartsOverOrGivesThreeContinuesForAWatchedVideo()
 	{
 		GameObject tatu = Jogo.Jogar();
-		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
-		Jogo.Levar(tatu, new Vector3(20, 0, 0));
-		Jogo.Segundos(0.1f);
+		Afogar(tatu);
 		Assert.Equal((0, 1), (Contar("TelaAgua(Clone)"), Contar("menuAnuncio(Clone)")));
 		Jogo.Clicar(500, 505);
 		Host.Frame();
@@ -178,9 +182,7 @@ public class JogadaTests
 
 		Jogo.Comecar();
 		tatu = Jogo.Objeto("Tatu");
-		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
-		Jogo.Levar(tatu, new Vector3(20, 0, 0));
-		Jogo.Segundos(0.1f);
+		Afogar(tatu);
 		Jogo.Clicar(500, 440);
 		Jogo.Segundos(0.1f);
 		Assert.Equal((3, false, Vector3.zero), (S_Continuar.continuar, EstadoJogo.fimdejogoAgua, tatu.transform.position));
@@ -264,9 +266,7 @@ public class JogadaTests
 		Assert.Equal("Hud_acai.normal", Jogo.Nome(acai.guiTexture.texture));
 		Assert.False(Hud_acai.animacaoAtiv);
 
-		Jogo.Peca("agua", new Vector3(20, 0, 0), "Agua");
-		Jogo.Levar(tatu, new Vector3(20, 0, 0));
-		Jogo.Segundos(0.1f);
+		Afogar(tatu);
 		GameObject tela = Jogo.Objeto("TelaAgua(Clone)");
 		Assert.Equal(("Armadillo can't swim", "FundoTa.fdAi"), (tela.guiText.text, Jogo.Nome(tela.guiTexture.texture)));
 	}
