@@ -316,4 +316,25 @@ public class JogadaTests
 		Jogo.Segundos(0.2f);
 		Assert.Equal(0, Contar("instrucao(Clone)"));
 	}
+
+	[Fact]
+	public void EnemyTipOpensACopyOnEachThornContactAndEachCopyStepsItsOwnImage()
+	{
+		Jogo.Jogar();
+		GameObject dica = Host.Prefab("dica");
+		dica.AddComponent<Renderer>();
+		Cenas.Com<Ins_Inimigo1>(dica);
+		Cenas.Com<Ins_Inimigo>(Jogo.Peca("zona", new Vector3(10, 0, 0))).instrucao = dica;
+		GameObject espinho = Jogo.Peca("espinho", new Vector3(30, 0, 0), "Espinho");
+		espinho.AddComponent<Rigidbody>().useGravity = false;
+		espinho.transform.position = new Vector3(10, 0, 0);
+		Jogo.Segundos(1.5f);
+		espinho.transform.position = new Vector3(30, 0, 0);
+		Host.Frame();
+		espinho.transform.position = new Vector3(10, 0, 0);
+		Jogo.Segundos(0.5f);
+		Texture[] imagens = Host.Objects.Where(o => o.name == "dica(Clone)").Select(o => o.renderer.material.mainTexture).ToArray();
+		Assert.Equal(new[] { "Ins_Inimigo1.img3", "Ins_Inimigo1.img2" }, imagens.Select(Jogo.Nome));
+		Assert.Null(dica.renderer.material.mainTexture);
+	}
 }
