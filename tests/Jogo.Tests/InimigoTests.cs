@@ -73,7 +73,7 @@ public class InimigoTests
 
 		Jogo.Levar(tatu, corpo.transform.position);
 		Assert.Null(Jogo.Objeto("inimigo"));
-		Assert.Equal(4, Host.Objects.Count(o => o.name == "caco(Clone)"));
+		Assert.Equal(4, Jogo.Contar("caco(Clone)"));
 	}
 
 	[Fact]

@@ -5,11 +5,6 @@ using Xunit;
 
 public class JogadaTests
 {
-	static int Contar(string nome)
-	{
-		return Host.Objects.Count(o => o.name == nome);
-	}
-
 	/// <summary>Water placed where the hero is taken, and time for the game-over screen to open.</summary>
 	static void Afogar(GameObject tatu)
 	{
@@ -67,17 +62,17 @@ public class JogadaTests
 		Cenas.Com<AcionadorSuperEnergia>(new GameObject("acionador")).instrucaoSuperEnergia = dica;
 
 		Jogo.Levar(tatu, new Vector3(10, 0, 0));
-		Assert.Equal((0, 3), (Contar("caixa"), Contar("fragmento(Clone)")));
+		Assert.Equal((0, 3), (Jogo.Contar("caixa"), Jogo.Contar("fragmento(Clone)")));
 		Host.Frame();
-		Assert.Equal((1, 10, 0), (S_QAcai.acai, Configuracoes.qDeAcai, Contar("acai(Clone)")));
+		Assert.Equal((1, 10, 0), (S_QAcai.acai, Configuracoes.qDeAcai, Jogo.Contar("acai(Clone)")));
 		Jogo.Segundos(1.1f);
-		Assert.Equal(0, Contar("fragmento(Clone)"));
+		Assert.Equal(0, Jogo.Contar("fragmento(Clone)"));
 		Assert.True(EstadoJogo.tutorialSuperEnergia);
 		Jogo.Clicar(800, 500);
-		Assert.Equal(1, Contar("dica(Clone)"));
+		Assert.Equal(1, Jogo.Contar("dica(Clone)"));
 		Jogo.Clicar(800, 500);
 		Host.Frame();
-		Assert.Equal(0, Contar("dica(Clone)"));
+		Assert.Equal(0, Jogo.Contar("dica(Clone)"));
 	}
 
 	[Fact]
@@ -122,7 +117,7 @@ public class JogadaTests
 		Assert.True(EstadoJogo.fimdejogoAgua);
 		Jogo.Levar(tatu, new Vector3(20, 0, 0));
 		Jogo.Segundos(0.5f);
-		Assert.Equal(1, Contar("TelaAgua(Clone)"));
+		Assert.Equal(1, Jogo.Contar("TelaAgua(Clone)"));
 
 		tatu = Jogo.Jogar();
 		Jogo.Levar(tatu, Vector3.zero);
@@ -153,7 +148,7 @@ public class JogadaTests
 		Jogo.Segundos(0.1f);
 		Jogo.Clicar(800, 500);
 		Assert.Equal(new Vector3(10, 0, 0), tatu.transform.position);
-		Assert.Equal((1, false, 0, 1), (S_Continuar.continuar, EstadoJogo.fimdejogoAgua, Contar("TelaAgua(Clone)"), Contar("hud(Clone)")));
+		Assert.Equal((1, false, 0, 1), (S_Continuar.continuar, EstadoJogo.fimdejogoAgua, Jogo.Contar("TelaAgua(Clone)"), Jogo.Contar("hud(Clone)")));
 
 		Jogo.Clicar(100, 100);
 		Host.Frame();
@@ -174,10 +169,10 @@ public class JogadaTests
 	{
 		GameObject tatu = Jogo.Jogar();
 		Afogar(tatu);
-		Assert.Equal((0, 1), (Contar("TelaAgua(Clone)"), Contar("menuAnuncio(Clone)")));
+		Assert.Equal((0, 1), (Jogo.Contar("TelaAgua(Clone)"), Jogo.Contar("menuAnuncio(Clone)")));
 		Jogo.Clicar(500, 505);
 		Host.Frame();
-		Assert.Equal(("Fase1", 1), (Host.SceneName, Contar("CarregadorPular")));
+		Assert.Equal(("Fase1", 1), (Host.SceneName, Jogo.Contar("CarregadorPular")));
 		Assert.False(EstadoJogo.fimdejogoAgua);
 
 		Jogo.Comecar();
@@ -186,7 +181,7 @@ public class JogadaTests
 		Jogo.Clicar(500, 440);
 		Jogo.Segundos(0.1f);
 		Assert.Equal((3, false, Vector3.zero), (S_Continuar.continuar, EstadoJogo.fimdejogoAgua, tatu.transform.position));
-		Assert.Equal((0, 1), (Contar("menuAnuncio(Clone)"), Contar("hud(Clone)")));
+		Assert.Equal((0, 1), (Jogo.Contar("menuAnuncio(Clone)"), Jogo.Contar("hud(Clone)")));
 	}
 
 	[Fact]
@@ -195,16 +190,16 @@ public class JogadaTests
 		Jogo.Jogar();
 		Jogo.Clicar(100, 100);
 		Host.Frame();
-		Assert.Equal((true, 0f, 1), (EstadoJogo.jogoPausado, Time.timeScale, Contar("TelaPausa(Clone)")));
+		Assert.Equal((true, 0f, 1), (EstadoJogo.jogoPausado, Time.timeScale, Jogo.Contar("TelaPausa(Clone)")));
 		Jogo.Clicar(500, 100);
 		Host.Frame();
-		Assert.Equal((false, 1f, 0), (EstadoJogo.jogoPausado, Time.timeScale, Contar("TelaPausa(Clone)")));
+		Assert.Equal((false, 1f, 0), (EstadoJogo.jogoPausado, Time.timeScale, Jogo.Contar("TelaPausa(Clone)")));
 
 		Host.Pause();
 		Host.Frame();
-		Assert.Equal((true, 1), (EstadoJogo.jogoPausado, Contar("TelaPausa(Clone)")));
+		Assert.Equal((true, 1), (EstadoJogo.jogoPausado, Jogo.Contar("TelaPausa(Clone)")));
 		Jogo.Clicar(750, 280);
-		Assert.Equal(("Fase1", 1), (Host.SceneName, Contar("CarregadorPular")));
+		Assert.Equal(("Fase1", 1), (Host.SceneName, Jogo.Contar("CarregadorPular")));
 		Assert.False(EstadoJogo.jogoPausado);
 
 		Jogo.Comecar();
@@ -228,7 +223,7 @@ public class JogadaTests
 		Jogo.Levar(tatu, new Vector3(10, 0, 0));
 		Jogo.Levar(tatu, new Vector3(20, 0, 0));
 		Jogo.Segundos(0.1f);
-		Assert.Equal((1, 3), (Contar("TelaFimDeJogo(Clone)"), PlayerPrefs.GetInt("FaseAtual")));
+		Assert.Equal((1, 3), (Jogo.Contar("TelaFimDeJogo(Clone)"), PlayerPrefs.GetInt("FaseAtual")));
 		Assert.Equal((12, 2), (PlayerPrefs.GetInt("ResulFase2"), PlayerPrefs.GetInt("Fase3")));
 		Jogo.Clicar(920, 290);
 		Assert.Equal(("Fase3", 3), (Host.SceneName, Configuracoes.faseAtual));
@@ -244,9 +239,9 @@ public class JogadaTests
 		Assert.Equal(0f, barra.pixelInset.width);
 		Jogo.Peca("espinho", new Vector3(20, 0, 0), "Espinho");
 		Jogo.Levar(tatu, new Vector3(20, 0, 0));
-		Assert.Equal((1f, "Colisoes.somEspinho", 0), (Configuracoes.energia, Host.Played[^1].name, Contar("TelaAgua(Clone)")));
+		Assert.Equal((1f, "Colisoes.somEspinho", 0), (Configuracoes.energia, Host.Played[^1].name, Jogo.Contar("TelaAgua(Clone)")));
 		Host.Frame();
-		Assert.Equal(1, Contar("TelaAgua(Clone)"));
+		Assert.Equal(1, Jogo.Contar("TelaAgua(Clone)"));
 		for (int energia = 2; energia <= 8; energia++)
 		{
 			Jogo.Clicar(800, 500);
@@ -302,7 +297,7 @@ public class JogadaTests
 		Cenas.Com<Ins_1>(instrucao);
 		Cenas.Com<Ativ_Ins1>(Jogo.Peca("tutorial", new Vector3(10, 0, 0))).instrucao = instrucao;
 		Jogo.Levar(tatu, new Vector3(10, 0, 0));
-		Assert.Equal(0, Contar("tutorial"));
+		Assert.Equal(0, Jogo.Contar("tutorial"));
 		Jogo.Segundos(0.5f);
 		GUITexture tela = Jogo.Objeto("instrucao(Clone)").guiTexture;
 		Assert.Equal("Ins_1.img2ing", Jogo.Nome(tela.texture));
@@ -312,9 +307,9 @@ public class JogadaTests
 		Assert.Equal("Ins_1.img4ing", Jogo.Nome(tela.texture));
 		Jogo.Mouse(512, 300, true);
 		Jogo.Segundos(7.9f);
-		Assert.Equal(1, Contar("instrucao(Clone)"));
+		Assert.Equal(1, Jogo.Contar("instrucao(Clone)"));
 		Jogo.Segundos(0.2f);
-		Assert.Equal(0, Contar("instrucao(Clone)"));
+		Assert.Equal(0, Jogo.Contar("instrucao(Clone)"));
 	}
 
 	[Fact]

@@ -98,6 +98,11 @@ static class Jogo
 		return Host.Objects.FirstOrDefault(o => o.name == nome);
 	}
 
+	public static int Contar(string nome)
+	{
+		return Host.Objects.Count(o => o.name == nome);
+	}
+
 	public static T Achar<T>() where T : Component
 	{
 		return Host.Objects.Select(o => o.GetComponent<T>()).FirstOrDefault(c => c != null);

@@ -131,14 +131,14 @@ public class RegrasTests
 		Jogo.Segundos(0.1f);
 		Jogo.Clicar(750, 450);
 		Host.Frame();
-		Assert.Equal((1, false, 1), (Host.Objects.Count(o => o.name == "CarregadorPular"), EstadoJogo.fimdejogoFinalDeFase, S_Continuar.continuar));
+		Assert.Equal((1, false, 1), (Jogo.Contar("CarregadorPular"), EstadoJogo.fimdejogoFinalDeFase, S_Continuar.continuar));
 
 		Jogo.Comecar();
 		Jogo.Clicar(100, 100);
 		Host.Frame();
 		Jogo.Clicar(750, 280);
 		Host.Frame();
-		Assert.Equal((1, false, 1), (Host.Objects.Count(o => o.name == "CarregadorPular"), EstadoJogo.jogoPausado, S_Continuar.continuar));
+		Assert.Equal((1, false, 1), (Jogo.Contar("CarregadorPular"), EstadoJogo.jogoPausado, S_Continuar.continuar));
 
 		Jogo.Comecar();
 		tatu = Jogo.Objeto("Tatu");
@@ -149,7 +149,7 @@ public class RegrasTests
 		Host.Frame();
 		Jogo.Clicar(750, 280);
 		Host.Frame();
-		Assert.Equal((0, false, 0), (Host.Objects.Count(o => o.name == "CarregadorPular"), EstadoJogo.jogoPausado, S_Continuar.continuar));
+		Assert.Equal((0, false, 0), (Jogo.Contar("CarregadorPular"), EstadoJogo.jogoPausado, S_Continuar.continuar));
 		Assert.Equal(new Vector3(10, 0, 0), tatu.transform.position);
 
 		Jogo.Peca("agua", new Vector3(30, 0, 0), "Agua");
@@ -157,7 +157,7 @@ public class RegrasTests
 		Host.Frame();
 		Jogo.Mouse(800, 500, true);
 		Jogo.Mouse(800, 500, false);
-		Assert.Equal((1, false), (Host.Objects.Count(o => o.name == "CarregadorPular"), EstadoJogo.fimdejogoAgua));
+		Assert.Equal((1, false), (Jogo.Contar("CarregadorPular"), EstadoJogo.fimdejogoAgua));
 	}
 
 	[Fact]
@@ -188,6 +188,6 @@ public class RegrasTests
 			Host.Frame();
 			Assert.Equal((0, continues), (PlayerPrefs.GetInt("Acai"), PlayerPrefs.GetInt("Continuar")));
 		}
-		Assert.Equal(2, Host.Objects.Count(o => o.name == "somacai(Clone)"));
+		Assert.Equal(2, Jogo.Contar("somacai(Clone)"));
 	}
 }
