@@ -17,10 +17,8 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		// further down.
 		if(Configuracoes.faseAtual == 1)
 		{	
-		// Hold the button and this block can run on several GUI events. Once it has run, faseAtual
-		// already holds the next value, so a later event in the same hold may match the following
-		// branch instead.
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		// A Button fires once, when the press is released, so one press moves faseAtual on once.
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			// Every branch follows the same order: raise the loading flags, move faseAtual on, and
@@ -35,7 +33,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 2)
 		{	
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			Carregando.ativarcarregador = true;
@@ -47,7 +45,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 3)
 		{	
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			Carregando.ativarcarregador = true;
@@ -59,7 +57,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 4)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -71,7 +69,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 			else if(Configuracoes.faseAtual == 5)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -85,7 +83,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 6)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -97,7 +95,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 7)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -109,7 +107,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 8)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -121,7 +119,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 			}
 		else if(Configuracoes.faseAtual == 9)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -133,7 +131,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 10)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -148,7 +146,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 11)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -162,7 +160,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 12)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -174,7 +172,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 13)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -188,7 +186,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 14)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -200,7 +198,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 15)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -214,7 +212,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 16)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -227,7 +225,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 17)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -240,7 +238,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 18)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -253,7 +251,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 19)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -266,7 +264,7 @@ public class Bt_AcessoPFase : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 20)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;

@@ -16,10 +16,8 @@ public class Bt_IrProximaF : MonoBehaviour {
 		// already go past N for the button to appear.
 		if(Configuracoes.faseAtual == 1 && S_FaseAtual.faseAtual>1)
 		{	
-		// Holding the button can fire this block on several GUI events. Once faseAtual has been
-		// moved on, a later event may match the next branch, but only if that level is unlocked
-		// too.
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		// A Button fires once, when the press is released, so one press moves faseAtual on once.
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			// The flags and faseAtual are set before LoadLevel so the next scene starts with the
@@ -33,7 +31,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 2 && S_FaseAtual.faseAtual>2)
 		{	
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			Carregando.ativarcarregador = true;
@@ -45,7 +43,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 3 && S_FaseAtual.faseAtual>3)
 		{	
-		if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+		if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 			,Screen.width/7,Screen.width/7),string.Empty))
 		{
 			Carregando.ativarcarregador = true;
@@ -57,7 +55,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 4 && S_FaseAtual.faseAtual>4)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -69,7 +67,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 			else if(Configuracoes.faseAtual == 5 && S_FaseAtual.faseAtual>5)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -83,7 +81,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 6 && S_FaseAtual.faseAtual>6)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -95,7 +93,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 7 && S_FaseAtual.faseAtual>7)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -107,7 +105,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 			}
 			else if(Configuracoes.faseAtual == 8 && S_FaseAtual.faseAtual>8)
 			{	
-				if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+				if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 					,Screen.width/7,Screen.width/7),string.Empty))
 				{
 					Carregando.ativarcarregador = true;
@@ -119,7 +117,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 			}
 		else if(Configuracoes.faseAtual == 9 && S_FaseAtual.faseAtual>9)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -131,7 +129,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 10 && S_FaseAtual.faseAtual>10)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -145,7 +143,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 11 && S_FaseAtual.faseAtual>11)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -157,7 +155,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 12 && S_FaseAtual.faseAtual>12)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -169,7 +167,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 13 && S_FaseAtual.faseAtual>13)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -182,7 +180,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 14 && S_FaseAtual.faseAtual>14)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -194,7 +192,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 15 && S_FaseAtual.faseAtual>15)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -209,7 +207,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 16 && S_FaseAtual.faseAtual>16)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -221,7 +219,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 17 && S_FaseAtual.faseAtual>17)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -233,7 +231,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 18 && S_FaseAtual.faseAtual>18)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -245,7 +243,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 19 && S_FaseAtual.faseAtual>19)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
@@ -257,7 +255,7 @@ public class Bt_IrProximaF : MonoBehaviour {
 		}
 		else if(Configuracoes.faseAtual == 20 && S_FaseAtual.faseAtual>20)
 		{	
-			if(GUI.RepeatButton(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
+			if(GUI.Button(new Rect(Screen.width-Screen.width/6,(Screen.height/2-Screen.height/8)
 				,Screen.width/7,Screen.width/7),string.Empty))
 			{
 				Carregando.ativarcarregador = true;
