@@ -24,7 +24,8 @@ public class Colisoes : MonoBehaviour {
 	public static bool tocarAgua = true;
 	private void OnTriggerEnter(Collider collision){
 			
-		// Pickups are counted even when muted, so the count must stay before the audio check.
+		// Pickups and spike hits are counted even when muted, so the counts must stay before the audio
+		// check.
 		if (collision.gameObject.tag == "Acai") {
 			S_QAcai.acai++;
 			Configuracoes.qDeAcai +=1;
@@ -32,6 +33,9 @@ public class Colisoes : MonoBehaviour {
 			audio.clip = somItem;
 			audio.Play ();
 			}		
+		}
+		if (collision.gameObject.tag == "Espinho" && EstadoJogo.fimdejogoAgua == false) {
+			Configuracoes.energia += 1;
 		}
 		// Other sounds play only when audio is on and jogoSaidaCarregador is false.
 		if (S_audio.audio == 0){
@@ -58,8 +62,6 @@ public class Colisoes : MonoBehaviour {
 				}
 			}
 			if (collision.gameObject.tag == "Espinho") {		
-				// Spikes add energy here as well as playing a sound.
-				Configuracoes.energia += 1;	
 					audio.clip = somEspinho;
 					audio.Play ();					
 			}

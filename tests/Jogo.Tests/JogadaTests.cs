@@ -264,6 +264,11 @@ public class JogadaTests
 		Afogar(tatu);
 		GameObject tela = Jogo.Objeto("TelaAgua(Clone)");
 		Assert.Equal(("Armadillo can't swim", "FundoTa.fdAi"), (tela.guiText.text, Jogo.Nome(tela.guiTexture.texture)));
+
+		tatu = Jogo.Jogar(("Audio", 1));
+		Jogo.Peca("espinho", new Vector3(20, 0, 0), "Espinho");
+		Jogo.Levar(tatu, new Vector3(20, 0, 0));
+		Assert.Equal(1f, Configuracoes.energia);
 	}
 
 	[Fact]
