@@ -62,8 +62,8 @@ public class Escudo : MonoBehaviour {
 	/// </summary>
 	void Atacar()
 	{
-		// Speed is scaled by frame time: at 60 fps this is about 8.3.
-		float velocidade = 500f * Time.deltaTime;
+		// A velocity is in units per second, so it takes no frame time: about 8.3, as at 60 fps.
+		float velocidade = 500f / 60;
 		//para funcionar novamente a IA depois que o tatu for ficar fora de visao
 		if(estadoEscudo == -3)
 		{

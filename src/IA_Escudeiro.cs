@@ -56,7 +56,8 @@ public class IA_Escudeiro : MonoBehaviour {
 	
 	void Patrulhar()
 	{
-		velocidade = 50f*Time.deltaTime;
+		// A velocity is in units per second, so it takes no frame time: the speed of 60 fps.
+		velocidade = 50f / 60;
 		// Velocity follows the enemy's own right axis, so rotating it reverses the walk.
 		corpo.velocity = transform.right * velocidade;
 		
@@ -74,7 +75,7 @@ public class IA_Escudeiro : MonoBehaviour {
 	
 	void Seguir()
 	{
-		velocidade = 50f*Time.deltaTime;
+		velocidade = 50f / 60;
 		float menosdif;
 		menosdif = tatu.transform.position.x-transform.position.x;
 		

@@ -20,13 +20,12 @@ public class Impulso_teste : MonoBehaviour {
 	// Update is called once per frame
 	void Update ()
 	{		
-		// Fixed at 900 units per second times frame time, regardless of aim length.
-		velocidade = 900 * Time.deltaTime;
+		// Fixed at 15 units per second, the speed of 60 fps, regardless of aim length.
+		velocidade = 900f / 60;
 		if (mover == 1) 
 		{
 			if (Seta2.forcaImpulso < 1){
-				// A weak aim still launches this frame, then state 4 zeroes the velocity next
-				// frame.
+				// A weak aim keeps state 4, which zeroes the velocity below before the launch moves.
 				mover = 4;
 			} 
 			Vector3 dir = target.position - transform.position;
@@ -34,7 +33,9 @@ public class Impulso_teste : MonoBehaviour {
 			transform.rotation = newRotation;
 			rb.velocity = transform.forward*velocidade;
 			rb.useGravity =false;
-			mover = 2;
+			if (mover == 1) {
+				mover = 2;
+			}
 		}else if(mover == 2){
 			target.transform.position = new Vector3 (0,0,0);
 			mover = 3;

@@ -22,7 +22,8 @@ public class teste : MonoBehaviour {
 	void Update ()
 	{		
 		// Any value over 10 becomes 20, so speed jumps rather than capping at 10.
-		velocidade = Seta2.forcaImpulso * (150* Time.deltaTime);
+		// A velocity is in units per second, so it takes no frame time: the speed of 60 fps.
+		velocidade = Seta2.forcaImpulso * (150f / 60);
 		
 		if(velocidade>10){
 			velocidade = 20;
