@@ -1,13 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// Persists lives, fruit and per-level values every frame. Only lives and fruit are read back at
-/// start.
+/// Persists lives, fruit and per-level values every frame, and reads them back at start.
 /// </summary>
 public class Salve : MonoBehaviour {
 
 	/// <summary>
-	/// These default to 2 each time the game launches, because Start never loads them from storage.
+	/// These default to 2 until a value has been saved.
 	/// </summary>
 	public static int fase1 = 2;
 	public static int fase2 = 2;
@@ -34,6 +33,23 @@ public class Salve : MonoBehaviour {
 		// Keys here are lowercase ("vidas", "acai"). PlayerPrefs keys are case-sensitive.
 		vidas = PlayerPrefs.GetInt("vidas");
 		acai = PlayerPrefs.GetInt("acai");
+		fase1 = PlayerPrefs.GetInt("Fase1", fase1);
+		fase2 = PlayerPrefs.GetInt("Fase2", fase2);
+		fase3 = PlayerPrefs.GetInt("Fase3", fase3);
+		fase4 = PlayerPrefs.GetInt("Fase4", fase4);
+		fase5 = PlayerPrefs.GetInt("Fase5", fase5);
+		fase6 = PlayerPrefs.GetInt("Fase6", fase6);
+		fase7 = PlayerPrefs.GetInt("Fase7", fase7);
+		resulFase1 = PlayerPrefs.GetInt("ResulFase1", resulFase1);
+		resulFase2 = PlayerPrefs.GetInt("ResulFase2", resulFase2);
+		resulFase3 = PlayerPrefs.GetInt("ResulFase3", resulFase3);
+		resulFase4 = PlayerPrefs.GetInt("ResulFase4", resulFase4);
+		resulFase5 = PlayerPrefs.GetInt("ResulFase5", resulFase5);
+		resulFase6 = PlayerPrefs.GetInt("ResulFase6", resulFase6);
+		resulFase7 = PlayerPrefs.GetInt("ResulFase7", resulFase7);
+		inst1 = PlayerPrefs.GetInt("Ins1", inst1);
+		inst2 = PlayerPrefs.GetInt("Ins2", inst2);
+		inst3 = PlayerPrefs.GetInt("Ins3", inst3);
 	}
 	
 	// Update is called once per frame

@@ -124,10 +124,10 @@ namespace UnityEngine
 			}
 		}
 
-		public static int GetInt(string key)
+		public static int GetInt(string key, int defaultValue = 0)
 		{
 			int v;
-			return Values.TryGetValue(key, out v) ? v : 0;
+			return Values.TryGetValue(key, out v) ? v : defaultValue;
 		}
 
 		public static void SetInt(string key, int value)

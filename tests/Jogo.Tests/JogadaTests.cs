@@ -227,6 +227,8 @@ public class JogadaTests
 		Assert.Equal((12, 2), (PlayerPrefs.GetInt("ResulFase2"), PlayerPrefs.GetInt("Fase3")));
 		Jogo.Clicar(920, 290);
 		Assert.Equal(("Fase3", 3), (Host.SceneName, Configuracoes.faseAtual));
+		Jogo.Reabrir("MenuPrincipal");
+		Assert.Equal(12, PlayerPrefs.GetInt("ResulFase2"));
 	}
 
 	[Fact]
