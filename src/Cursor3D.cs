@@ -12,8 +12,9 @@ public class Cursor3D : MonoBehaviour {
 	void Update () {
 		Vector3 mouse;
 		Vector3 mouseFormatoMundo;
-		// The z passed here is the distance from the camera used by ScreenToWorldPoint.
-		mouse = new Vector3(Input.mousePosition.x ,Input.mousePosition.y ,transform.position.z);
+		// The z passed here is the distance from the camera used by ScreenToWorldPoint: from the
+		// camera to the cursor's plane, which is the player's.
+		mouse = new Vector3(Input.mousePosition.x ,Input.mousePosition.y ,transform.position.z - Camera.main.transform.position.z);
 		mouseFormatoMundo = Camera.main.ScreenToWorldPoint(mouse);
 		
 		transform.position = new Vector3(mouseFormatoMundo.x , mouseFormatoMundo.y , Tatu.transform.position.z);

@@ -13,7 +13,7 @@ public class Seta2 : MonoBehaviour {
 	void Update () {
 		Vector3 mouse;
 		Vector3 mouseFormatoMundo;
-		mouse = new Vector3(Input.mousePosition.x ,Input.mousePosition.y,posicaoTatu.transform.position.z);
+		mouse = new Vector3(Input.mousePosition.x ,Input.mousePosition.y,posicaoTatu.transform.position.z - Camera.main.transform.position.z);
 		mouseFormatoMundo = Camera.main.ScreenToWorldPoint(mouse);
 		lineRenderer =  GetComponent<LineRenderer>();					
 		lineRenderer.SetPosition(0,posicaoTatu.position);	
