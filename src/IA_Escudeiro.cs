@@ -107,7 +107,8 @@ public class IA_Escudeiro : MonoBehaviour {
 		}
 		else if (colisao.collider.gameObject.tag == "EscudoPacifico")
 		{
-			if(direcao == 1)
+			// Heading left is a pending left turn, or no turn pending while facing left.
+			if(direcao == 1 || (direcao == 0 && transform.rotation == posicaoE))
 			{
 				direcao = 2;	
 			}

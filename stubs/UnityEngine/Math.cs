@@ -75,6 +75,11 @@ namespace UnityEngine
 
 		internal static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
 
+		public static bool operator ==(Quaternion a, Quaternion b) { return a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w; }
+		public static bool operator !=(Quaternion a, Quaternion b) { return !(a == b); }
+		public override bool Equals(object o) { return o is Quaternion q && q == this; }
+		public override int GetHashCode() { return HashCode.Combine(x, y, z, w); }
+
 		public static Quaternion operator *(Quaternion a, Quaternion b)
 		{
 			return new Quaternion(

@@ -61,10 +61,16 @@ public class InimigoTests
 		Assert.True(corpo.rigidbody.velocity.x < 0);
 		Jogo.Segundos(2);
 		Assert.True(corpo.rigidbody.velocity.x > 0);
+		Jogo.Segundos(4.5f);
+		Assert.True(corpo.rigidbody.velocity.x < 0);
+		GameObject projetil = Jogo.Objeto("projetil");
+		projetil.transform.position = corpo.transform.position;
+		Jogo.Segundos(0.1f);
+		Assert.True(corpo.rigidbody.velocity.x > 0);
+		projetil.transform.position = new Vector3(50, 50, 0);
 
 		Avistar(tatu);
 		Assert.Equal((true, 1), (escudo.visao.TatuAvistado, escudo.estadoEscudo));
-		GameObject projetil = Jogo.Objeto("projetil");
 		Jogo.Levar(tatu, projetil.transform.position);
 		Assert.Equal(("EscudoPacifico", false), (projetil.tag, EstadoJogo.fimdejogoAgua));
 		Jogo.Segundos(0.8f);
