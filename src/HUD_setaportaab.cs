@@ -69,11 +69,12 @@ public class HUD_setaportaab : MonoBehaviour {
             DCima = ingDCima;
         }
         // A trigger restarts the 5 s window and plays the door sound unless S_audio.audio is
-        // nonzero or the game is paused.
+        // nonzero or the game is paused. A sliding door raises it every frame, so a sound that is
+        // still playing is not restarted.
         if (novoProcessoSeta == true) {
             tempo = 0;
             novoProcessoSeta = false;
-            if (S_audio.audio == 0 && EstadoJogo.jogoPausado == false) {
+            if (S_audio.audio == 0 && EstadoJogo.jogoPausado == false && !audio.isPlaying) {
                 audio.clip = somPorta;
                 audio.Play ();
             }

@@ -87,6 +87,7 @@ public class JogadaTests
 		Assert.Equal("HUD_setaportaab.ingDireita", Jogo.Nome(seta.texture));
 		Jogo.Segundos(1);
 		Assert.InRange(portaA.transform.position.y, 3f, 3.1f);
+		Assert.Equal(1, Host.Played.Count(c => c.name == "HUD_setaportaab.somPorta"));
 		Assert.True(PortaVerticalN.portaaberta && PortaVHorizontal.portaaberta);
 
 		GameObject portaT = Porta<PortaTemp>("portaT", new Vector3(20, 10, 0), -90);
