@@ -18,13 +18,15 @@ public class bt_Centro : MonoBehaviour {
 						CarregadorPular.jogoSaidaCarregador = false;					
 				}
 			}
-			// This block is outside the pause and game-over check, so release launches in those
-			// states too.
+			// A release always ends the aim, but it launches only outside the pause and game-over
+			// screens.
 			if (energiaacumular == true && EstadoJogo.jogoIniciando == false){	
 	
 			
 			if (Input.GetMouseButtonUp (0)) {
-				teste.mover = 1;
+				if (EstadoJogo.fimdejogoEspinho == false && EstadoJogo.fimdejogoAgua == false && EstadoJogo.fimdejogoFinalDeFase == false && EstadoJogo.jogoPausado == false) {
+					teste.mover = 1;
+				}
 				energiaacumular = false;
 				
 			}	

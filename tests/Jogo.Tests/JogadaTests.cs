@@ -41,6 +41,15 @@ public class JogadaTests
 		Assert.False(tatu.rigidbody.useGravity);
 		Jogo.Segundos(0.1f);
 		Assert.True(tatu.rigidbody.useGravity);
+
+		tatu = Jogo.Jogar();
+		Jogo.Mouse(512, 300, true);
+		Jogo.Mouse(362, 300, true);
+		Host.Pause();
+		Jogo.Mouse(362, 300, false);
+		Jogo.Clicar(500, 100);
+		Jogo.Segundos(0.1f);
+		Assert.Equal((false, false, 0f), (EstadoJogo.jogoPausado, bt_Centro.energiaacumular, tatu.rigidbody.velocity.x));
 	}
 
 	[Fact]
