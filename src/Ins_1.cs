@@ -34,8 +34,9 @@ public class Ins_1 : MonoBehaviour {
         {
             tempo2 += 1 * Time.deltaTime;
         }
-		// tempo stops growing on the first frame it reaches 4, holding it just above 4.
-		if(tempo < 4 ||tempo > 6){
+		// tempo stops growing on the first frame it reaches 4, holding it just above 4 until the
+		// energy flag has been seen.
+		if(tempo < 4 ||tempo > 6 || ativartempo2){
 			tempo += 1 * Time.deltaTime;
 			}
 		

@@ -28,8 +28,7 @@ public class VidaInimigo : MonoBehaviour {
 				Instantiate(fragmento, transform.position, fragmento.transform.rotation);
 				Instantiate(fragmento2, transform.position, fragmento2.transform.rotation);
 				Instantiate(fragmento3, transform.position, fragmento3.transform.rotation);
-				// The fourth fragment takes the third prefab's rotation.
-				Instantiate(fragmento4, transform.position, fragmento3.transform.rotation);
+				Instantiate(fragmento4, transform.position, fragmento4.transform.rotation);
 				DestroyObject(corpoInimigo);
 				print("VISH");
 			}
@@ -41,7 +40,7 @@ public class VidaInimigo : MonoBehaviour {
 			Instantiate(fragmento, transform.position, fragmento.transform.rotation);
 			Instantiate(fragmento2, transform.position, fragmento2.transform.rotation);
 			Instantiate(fragmento3, transform.position, fragmento3.transform.rotation);
-			Instantiate(fragmento4, transform.position, fragmento3.transform.rotation);
+			Instantiate(fragmento4, transform.position, fragmento4.transform.rotation);
 			DestroyObject(corpoInimigo);
 			print("VISH ESPINHO");
 		}
