@@ -20,7 +20,7 @@ public class Bt2 : MonoBehaviour {
 	void Update () {
 		velocidade = (2.0f) * Time.deltaTime;
 		
-		if(Colisor2.btsegungoodes == true)
+		if(Colisor2.btsegundodes == true)
 		{
 			Vector3 posicao1;
 			posicao1 = transform.position;

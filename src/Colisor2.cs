@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Colisor2 : MonoBehaviour {
 
-	public static bool btsegungoodes;
+	public static bool btsegundodes;
 	public AudioClip som;
 	
 	void OnTriggerEnter(Collider collision)
@@ -13,7 +13,7 @@ public class Colisor2 : MonoBehaviour {
 		// Touching it out of order does nothing.
 		if(Colisor1.btprimeirodes == true && collision.gameObject.tag == "Tatu")
 		{
-			btsegungoodes = true;
+			btsegundodes = true;
 			if(S_audio.audio == 0)
 			{
 				audio.clip = som;

@@ -12,7 +12,7 @@ public class Colisor3 : MonoBehaviour {
 	void OnTriggerEnter(Collider collision)
 	{
 		// Touching it out of order does nothing.
-		if(Colisor2.btsegungoodes == true && collision.gameObject.tag == "Tatu")
+		if(Colisor2.btsegundodes == true && collision.gameObject.tag == "Tatu")
 		{
 			btterceirodes = true;
 			if(S_audio.audio == 0)

@@ -16,7 +16,7 @@ public class Ins_6B : MonoBehaviour {
 		{
 			renderer.material.mainTexture = aniA;		
 		}
-		else if(Colisor2.btsegungoodes == false)
+		else if(Colisor2.btsegundodes == false)
 		{
 			renderer.material.mainTexture = aniB;		
 		}

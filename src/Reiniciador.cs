@@ -36,7 +36,7 @@ public class Reiniciador : MonoBehaviour {
 			Colisor1.btprimeirodes = false;
 			
 			portaMulti.portaMaberta = false;
-			Colisor2.btsegungoodes = false;
+			Colisor2.btsegundodes = false;
 			Colisor3.btterceirodes = false;
 			Colisor4.btquartodes = false;
 			HPortaMulti.portaMaberta= false;

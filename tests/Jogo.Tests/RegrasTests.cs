@@ -105,7 +105,7 @@ public class RegrasTests
 			b.AddComponent<AudioSource>();
 			Adicionar(b, colisores[i]);
 		}
-		Func<bool[]> apertados = () => new[] { Colisor1.btprimeirodes, Colisor2.btsegungoodes, Colisor3.btterceirodes, Colisor4.btquartodes };
+		Func<bool[]> apertados = () => new[] { Colisor1.btprimeirodes, Colisor2.btsegundodes, Colisor3.btterceirodes, Colisor4.btquartodes };
 		foreach ((int botao, bool[] depois) in new[] {
 			(1, new[] { false, false, false, false }),
 			(3, new[] { false, false, false, false }),
