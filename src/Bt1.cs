@@ -21,11 +21,8 @@ public class Bt1 : MonoBehaviour {
 		
 		if(Colisor1.btprimeirodes == true)
 		{
-			Vector3 posicao1;
-			posicao1 = transform.position;
-			
 			// Stops once at or below the pressed height, overshooting by at most one frame's step.
-			if(posicao1.y > posicao.y)
+			if(transform.position.y > posicao.y)
 			{
 				transform.Translate(0,-velocidade,0);
 			}

@@ -22,11 +22,8 @@ public class Bt3 : MonoBehaviour {
 		
 		if(Colisor3.btterceirodes == true)
 		{
-			Vector3 posicao1;
-			posicao1 = transform.position;
-			
 			// Stops once at or below the pressed height.
-			if(posicao1.y > posicao.y)
+			if(transform.position.y > posicao.y)
 			{
 				transform.Translate(0,-velocidade,0);
 			}

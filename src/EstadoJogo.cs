@@ -51,7 +51,7 @@ public class EstadoJogo : MonoBehaviour {
 		{
 			if(abrirTelaFim == true)
 			{
-				GameObject Tas1 = Instantiate(TelaFimDeJogo) as GameObject;
+				Instantiate(TelaFimDeJogo);
 				
 				abrirTelaFim =  false;
 			}		
@@ -63,7 +63,7 @@ public class EstadoJogo : MonoBehaviour {
 			Time.timeScale=0;
 			if(abrirTelaEspinho == true)
 			{
-				GameObject Tas1 = Instantiate(TelaFimDeJogoEspinho) as GameObject;
+				Instantiate(TelaFimDeJogoEspinho);
 				
 				abrirTelaEspinho =  false;
 			}	
@@ -72,7 +72,7 @@ public class EstadoJogo : MonoBehaviour {
 		{
 			if(abrirTelaAgua == true)
 			{
-				GameObject Tas1 = Instantiate(TelaAgua) as GameObject;
+				Instantiate(TelaAgua);
 				
 				abrirTelaAgua =  false;
 			}		
@@ -82,7 +82,7 @@ public class EstadoJogo : MonoBehaviour {
         	Time.timeScale = 0;
 			if(abrirTelaPausa == true)
             {
-                GameObject Tas1 = Instantiate(TelaPausa, transform.position, transform.rotation) as GameObject;
+                Instantiate(TelaPausa, transform.position, transform.rotation);
 				
 				abrirTelaPausa = false;
             }
