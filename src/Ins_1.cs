@@ -56,9 +56,6 @@ public class Ins_1 : MonoBehaviour {
 		// Below 4 seconds these override the base language image with the 1-second steps.
 		if (S_idioma.linguagem == 1)
         {
-        if(S_idioma.linguagem == 1)
-        {
-        
 			if(tempo < 1){
 				imagem = img2;	
 			}
@@ -68,7 +65,6 @@ public class Ins_1 : MonoBehaviour {
 			else if(tempo < 4){
 				imagem = img4;	
 			}
-        }
         }
         else
         {
