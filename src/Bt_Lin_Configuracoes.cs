@@ -12,11 +12,11 @@ public class Bt_Lin_Configuracoes : MonoBehaviour
 
 	void Update () 
 	{
-	 if(S_idioma.linguagem == 1)
+	 if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 			textura = texturaport;
 		}
-		else if(S_idioma.linguagem == 2)
+		else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		{
 			textura = texturaing;
 		}
@@ -33,13 +33,13 @@ public class Bt_Lin_Configuracoes : MonoBehaviour
 			        audio.Play ();
 			}
 		        // Only values 1 and 2 are flipped; any other value is left unchanged by the click.
-		        if(S_idioma.linguagem == 1)
+		        if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		        {
-			        S_idioma.linguagem = 2;
+			        S_idioma.linguagem = (int) IDIOMA.INGLES;
 		        }
-		        else if(S_idioma.linguagem == 2)
+		        else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		        {
-			        S_idioma.linguagem = 1;
+			        S_idioma.linguagem = (int) IDIOMA.PORTUGUES;
 		        }  
 		}
 	}

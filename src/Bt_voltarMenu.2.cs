@@ -9,7 +9,7 @@ public class Bt_voltarMenu : MonoBehaviour {
 	void Start () {
 
 		// For values 0 and 1 the textura image replaces the default one.
-		if(S_idioma.linguagem == 0 || S_idioma.linguagem == 1){
+		if(S_idioma.linguagem == 0 || S_idioma.linguagem == (int) IDIOMA.PORTUGUES){
 		guiTexture.texture = textura;
 		}
 	}

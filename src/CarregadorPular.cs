@@ -21,13 +21,13 @@ public class CarregadorPular : MonoBehaviour
 
 		// Only languages 1 and 2 swap the skins; any other value keeps whatever skins were
 		// assigned before.
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 					carre0 = port1;
 					carre1 = port2;
 					carre2 = port3;
 		}
-		else if(S_idioma.linguagem == 2)
+		else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		{
 					carre0 = ing1;
 					carre1 = ing2;

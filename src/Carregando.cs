@@ -20,13 +20,13 @@ public class Carregando : MonoBehaviour
 	void Update () 
 	{	
 
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 					carre0 = port1;
 					carre1 = port2;
 					carre2 = port3;
 		}
-		else if(S_idioma.linguagem == 2)
+		else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		{
 					carre0 = ing1;
 					carre1 = ing2;

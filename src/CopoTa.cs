@@ -12,11 +12,11 @@ public class CopoTa : MonoBehaviour {
     		guiTexture.pixelInset = new Rect (-Screen.width/2 - Screen.width/100 , -Screen.height/2 - Screen.height/90, Screen.width/2 + Screen.width/10, Screen.height);
     		// Languages 1, 2 and 3 pick Portuguese, English and Spanish. Any other value keeps the
     		// current texture.
-    		if (S_idioma.linguagem == 1) {
+    		if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
     			guiTexture.texture = imagemPortugues;
-    		} else if (S_idioma.linguagem == 2) {
+    		} else if (S_idioma.linguagem == (int) IDIOMA.INGLES) {
     			guiTexture.texture = imagemIngles;
-    		} else if ( S_idioma.linguagem == 3){
+    		} else if ( S_idioma.linguagem == (int) IDIOMA.ESPANHOL){
     			guiTexture.texture = imagemEspanhol;
     		}
     }

@@ -17,7 +17,7 @@ public float velocidade;
 
 	void Update () 
 	{
-	if(S_idioma.linguagem==1)
+	if(S_idioma.linguagem==(int) IDIOMA.PORTUGUES)
 			{
 					renderer.material.mainTexture = port;
 			}        

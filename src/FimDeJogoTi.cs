@@ -5,7 +5,7 @@ public class FimDeJogoTi : MonoBehaviour {
     void Start (){
         
         // Only language 1 gets Portuguese. Every other value falls back to English.
-        if (S_idioma.linguagem == 1) {
+        if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
             guiText.text = "Fim do Jogo";
         } else {
              guiText.text = "Game Over";

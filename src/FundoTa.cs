@@ -8,9 +8,9 @@ public class FundoTa : MonoBehaviour {
         // The background changes only for a water loss. Languages other than 1 and 2 keep the
         // assigned texture.
         if (EstadoJogo.fimdejogoAgua == true) {
-            if (S_idioma.linguagem == 1) {
+            if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
                 guiTexture.texture = fdAp;
-            } else if (S_idioma.linguagem == 2) {
+            } else if (S_idioma.linguagem == (int) IDIOMA.INGLES) {
                 guiTexture.texture = fdAi;
             }
         }

@@ -49,7 +49,7 @@ public class HUD_setaportaab : MonoBehaviour {
     void Update () {
     	// Language 1 uses the Portuguese set and 2 the English set. Other values keep whatever
     	// textures are currently assigned.
-    	if (S_idioma.linguagem == 1) {
+    	if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
             Esquerda = portEsquerda;
             Direita = portDireita;
             Baixo = portBaixo;
@@ -58,7 +58,7 @@ public class HUD_setaportaab : MonoBehaviour {
             EBaixo = portEBaixo;
             DBaixo = portDBaixo;
             DCima = portDCima;
-        } else if(S_idioma.linguagem == 2){
+        } else if(S_idioma.linguagem == (int) IDIOMA.INGLES){
         	 Esquerda = ingEsquerda;
             Direita = ingDireita;
             Baixo = ingBaixo;

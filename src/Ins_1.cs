@@ -44,7 +44,7 @@ public class Ins_1 : MonoBehaviour {
 		// frame's choice.
 		guiTexture.texture = imagem;
 
-		if (S_idioma.linguagem == 1)
+		if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
             imagem = imagemport;
         }
@@ -54,7 +54,7 @@ public class Ins_1 : MonoBehaviour {
         }
 		
 		// Below 4 seconds these override the base language image with the 1-second steps.
-		if (S_idioma.linguagem == 1)
+		if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
 			if(tempo < 1){
 				imagem = img2;	
@@ -79,7 +79,7 @@ public class Ins_1 : MonoBehaviour {
 			}
         }
 			
-			if (S_idioma.linguagem == 1)
+			if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
 			// Once energiaacumular is true, tempo2 runs (capped at 10) and the overlay is removed
 			// after it passes 8 seconds.

@@ -9,13 +9,13 @@ public class Ins_2B : MonoBehaviour {
 		
 
 		// Language values other than 1 or 2 leave the texture unchanged.
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
 
 			guiTexture.texture = imgport;
 			
         }
-        else if (S_idioma.linguagem == 2)
+        else if (S_idioma.linguagem == (int) IDIOMA.INGLES)
         {
 			guiTexture.texture = imging;
 		}

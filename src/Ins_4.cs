@@ -8,12 +8,12 @@ public class Ins_4 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Texture is chosen once at start; language values other than 1 or 2 leave it unchanged.
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
 			guiTexture.texture = port;
 			
         }
-        else if (S_idioma.linguagem == 2)
+        else if (S_idioma.linguagem == (int) IDIOMA.INGLES)
         {
 			guiTexture.texture = ing;
 		}

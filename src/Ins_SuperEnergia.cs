@@ -26,11 +26,11 @@ public class Ins_SuperEnergia : MonoBehaviour {
 	void OnGUI()
 	{
 		
-		if (S_idioma.linguagem == 1)
+		if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         {
             GUI.skin = img;
         }
-        else if (S_idioma.linguagem == 2)
+        else if (S_idioma.linguagem == (int) IDIOMA.INGLES)
         {
             GUI.skin = Iimg;
         }

@@ -11,7 +11,7 @@ public class Sobre : MonoBehaviour {
 	void Update () {
 		
 		// Value 1 selects Portuguese; any other value falls back to English.
-		if (S_idioma.linguagem == 1) {
+		if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
 			guiTexture.texture = sobreportugues;
 		}else{
 			guiTexture.texture = sobreingles;

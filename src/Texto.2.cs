@@ -4,7 +4,7 @@ public class Texto : MonoBehaviour {
     
     void Start (){
          // Thorn-loss hint. Only language 1 is Portuguese and every other value gets English.
-         if (S_idioma.linguagem == 1) {
+         if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
                     guiText.text = "Melhor ficar longe dos espinhos";
           } else {
                    guiText.text = "Armadillo can't touch a thorn";

@@ -10,11 +10,11 @@ public class bt_pularAnima : MonoBehaviour {
 	
 	void OnGUI()
 	{
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 			GUI.skin = imgPort;
 		}
-		else if(S_idioma.linguagem == 2)
+		else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		{
 			GUI.skin = imgIng;
 		}

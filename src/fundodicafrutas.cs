@@ -6,7 +6,7 @@ public class fundodicafrutas : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
     // Chosen every frame. Every language other than 1 gets English.
-    if (S_idioma.linguagem == 1) {
+    if (S_idioma.linguagem == (int) IDIOMA.PORTUGUES) {
             guiTexture.texture = port;
     }  else {
             guiTexture.texture = ingl;

@@ -19,7 +19,7 @@ public class ins_5B : MonoBehaviour {
         // stretches otherwise.
         if (CarregadorPular.jogoSaidaCarregador == false)
         {
-        	if(S_idioma.linguagem == 1)
+        	if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
         	{
 
 				guiTexture.texture = imgPort;

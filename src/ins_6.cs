@@ -16,7 +16,7 @@ public class ins_6 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 			guiTexture.texture = imgPort;
 		}

@@ -4,7 +4,7 @@ public class mudarpIntro : MonoBehaviour {
 	
 	void Update () {
 		// This runs every frame, so a language choice moves on to Intro right away.
-		if(S_idioma.linguagem == 1 || S_idioma.linguagem == 2){
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES || S_idioma.linguagem == (int) IDIOMA.INGLES){
 			
 			Application.LoadLevel("Intro");
 		}

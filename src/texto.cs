@@ -27,11 +27,11 @@ public class texto : MonoBehaviour {
 		// timeScale.
 		Time.timeScale = 1;
 		
-		if(S_idioma.linguagem == 1)
+		if(S_idioma.linguagem == (int) IDIOMA.PORTUGUES)
 		{
 			guiTexture.texture = imgPort;
 		}
-		else if(S_idioma.linguagem == 2)
+		else if(S_idioma.linguagem == (int) IDIOMA.INGLES)
 		{
 			guiTexture.texture = imgIng;
 		}

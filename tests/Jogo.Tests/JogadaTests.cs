@@ -87,7 +87,7 @@ public class JogadaTests
 	[Fact]
 	public void ButtonsAndThePlateOpenTheirDoorsAndTheTimedDoorClosesAgain()
 	{
-		GameObject tatu = Jogo.Jogar(("Linguagem", 2));
+		GameObject tatu = Jogo.Jogar(("Linguagem", (int)IDIOMA.INGLES));
 		GameObject portaA = Porta<PortaVertical>("portaA", new Vector3(20, 0, 0), -90);
 		Cenas.Com<BotaoA>(Jogo.Peca("botaoA", new Vector3(10, 0, 0)));
 		Jogo.Levar(tatu, new Vector3(10, 0, 0));
@@ -244,7 +244,7 @@ public class JogadaTests
 	[Fact]
 	public void HudShowsTheEnergyBarTheFruitFlashTheCountersAndTheGameOverTextInTheLanguage()
 	{
-		GameObject tatu = Jogo.Jogar(("Linguagem", 2), ("Continuar", 9), ("Acai", 7));
+		GameObject tatu = Jogo.Jogar(("Linguagem", (int)IDIOMA.INGLES), ("Continuar", 9), ("Acai", 7));
 		Assert.Equal(("7", "9"), (Jogo.Achar<TextoAcais>().GetComponent<Text>().text, Jogo.Achar<Tx_Continues>().GetComponent<Text>().text));
 
 		GUITexture barra = Jogo.Achar<Hud_BarraEnergia>().guiTexture;
@@ -308,7 +308,7 @@ public class JogadaTests
 	[Fact]
 	public void TutorialOverlayPicksTheLanguageImageStepsWithTimeAndClosesAfterAiming()
 	{
-		GameObject tatu = Jogo.Jogar(("Linguagem", 2));
+		GameObject tatu = Jogo.Jogar(("Linguagem", (int)IDIOMA.INGLES));
 		GameObject instrucao = Host.Prefab("instrucao");
 		instrucao.AddComponent<GUITexture>();
 		Cenas.Com<Ins_1>(instrucao);

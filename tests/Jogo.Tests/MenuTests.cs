@@ -51,15 +51,15 @@ public class MenuTests
 	[Fact]
 	public void SettingsToggleSoundMusicAndLanguageAndAreReadBackAtTheNextStart()
 	{
-		Jogo.Abrir("Configuracoes", ("Linguagem", 1));
+		Jogo.Abrir("Configuracoes", ("Linguagem", (int)IDIOMA.PORTUGUES));
 		Jogo.Clicar(450, 350);
 		Jogo.Clicar(800, 350);
 		Jogo.Clicar(600, 150);
-		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
+		Assert.Equal((1, 1, (int)IDIOMA.INGLES), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
 		Host.Frame();
 
 		Jogo.Reabrir("MenuPrincipal");
-		Assert.Equal((1, 1, 2), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
+		Assert.Equal((1, 1, (int)IDIOMA.INGLES), (S_audio.audio, S_musica.musica, S_idioma.linguagem));
 	}
 
 	[Fact]
